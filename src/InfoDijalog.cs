@@ -18,8 +18,8 @@ namespace UIControls.Dialogs
         /// <returns>System.Windows.Forms.DialogResult, <b>result</b></returns>
         public static DialogResult Show(string Poruka, string Naslov)
         {
-            // Any exception while creating or showing the dialog is swallowed and Cancel is
-            // returned, so callers cannot tell a failure from a dismissal.
+            // Any exception while creating or showing the dialog is passed on to the caller, so a
+            // failure is not taken for a dismissal.
             DialogResult result = DialogResult.Cancel;
             try
             {
@@ -34,6 +34,7 @@ namespace UIControls.Dialogs
             }
             catch (Exception)
             {
+                throw;
             }
             return result;
         }
