@@ -8,7 +8,7 @@ namespace UIControls.Dialogs
     {
 
         private System.Windows.Forms.Label lbl_text;
-        public new string Title
+        public string Title
         {
             get { return base.Text; }
             set { base.Text = value; }

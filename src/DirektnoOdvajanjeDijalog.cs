@@ -12,7 +12,7 @@ namespace UIControls.Dialogs
     public class DirektnoOdvajanjeDijalog : Form
     {
         DirektnoOdvajanjeModel _odvajanje;
-        public new String Title
+        public String Title
         {
             get { return base.Text; }
             set { base.Text = value; }
