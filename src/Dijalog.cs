@@ -23,7 +23,6 @@ namespace UIControls.Dialogs
             set { if (lbl_text.Text != null) { this.lbl_text.Text = value; } }
         }
 
-        ComponentResourceManager resources = new ComponentResourceManager(typeof(Dijalog));
         private IContainer components = null;
         public Dijalog()
         {

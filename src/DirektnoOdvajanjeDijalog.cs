@@ -55,7 +55,6 @@ namespace UIControls.Dialogs
         private Label label5;
         private Label lbl_zaOdvajanje;
 
-        ComponentResourceManager resources = new ComponentResourceManager(typeof(DirektnoOdvajanjeDijalog));
         private IContainer components = null;
         public DirektnoOdvajanjeDijalog()
         {
